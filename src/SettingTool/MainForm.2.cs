@@ -1,0 +1,197 @@
+using System;
+using System.Collections;
+using System.Drawing.Printing;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Windows.Forms;
+
+namespace SettingTool
+{
+	public partial class MainForm : Form
+	{
+		// 印字エネルギーテーブルのファイル名（プログラムと同じフォルダ）
+		public const string PrintEnergyTableFileName = "PrintEnergyTable.dat";
+
+		[STAThread]
+		private static void Main()
+		{
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			MainForm mainForm = new MainForm();
+			Application.Run(mainForm);
+			// 画面を閉じた後、終了時の設定をツール設定ファイルに保存する
+			try
+			{
+				mainForm.cSettingData.Save(mainForm.ToolIniFileName);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show("設定の保存に失敗しました。\n\n" + ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		public MainForm()
+		{
+			this.InitializeComponent();
+			this.cSettingData = new CSettingData();
+			this.cPrintEnergyTable = new CPrintEnergyTable();
+			this.ToolIniFileName = Path.ChangeExtension(typeof(MainForm).Assembly.Location, ".ini");
+		}
+
+		private void MainForm_Load(object sender, EventArgs e)
+		{
+			// ツール設定ファイルの読み込み
+			this.cSettingData.Load(this.ToolIniFileName);
+			int passwordSkip;
+			if (int.TryParse(CSettingData.ReadValue(this.ToolIniFileName, "PasswordSkip"), out passwordSkip))
+			{
+				this.cSettingData.PasswordSkip = passwordSkip;
+			}
+			this.Button_SensorLog.Visible = (CSettingData.ReadValue(this.ToolIniFileName, "SensorLog") == "1");
+			// 印字エネルギーテーブルの読み込み
+			int ret = this.cPrintEnergyTable.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, PrintEnergyTableFileName));
+			if (ret != CPrintEnergyTable.LOAD_OK)
+			{
+				MessageBox.Show(this, "印字エネルギーテーブルの読み込みに失敗しました。\nエラーコード: " + ret, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+			this.SetLimitRange(this.cSettingData);
+			this.SetValue(this.cSettingData);
+			this.Create_PrinterList();
+		}
+
+		private ArrayList Get_PrinterList()
+		{
+			ArrayList arrayList = new ArrayList();
+			Hashtable hashtable = new Hashtable();
+			hashtable["name"] = "プリンター未選択";
+			arrayList.Add(hashtable);
+			foreach (string name in PrinterSettings.InstalledPrinters)
+			{
+				hashtable = new Hashtable();
+				hashtable["name"] = name;
+				arrayList.Add(hashtable);
+			}
+			return arrayList;
+		}
+
+		/// <summary>
+		/// プリンターとの通信結果のエラーメッセージを表示する
+		/// </summary>
+		internal static void ShowStatusMessage(IWin32Window owner, int status)
+		{
+			switch (status)
+			{
+				case -2:
+					MessageBox.Show(owner, "送信に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					break;
+				case -3:
+					MessageBox.Show(owner, "受信に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					break;
+				case -11:
+					MessageBox.Show(owner, "プリンターが未登録です。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					break;
+				case -12:
+					MessageBox.Show(owner, "プリンターが未選択です。\n対象のプリンターを選択してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					break;
+				case -1005:
+					MessageBox.Show(owner, "プリンターはビジー状態です。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					break;
+				default:
+					MessageBox.Show(owner, "プリンターとの接続に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					break;
+			}
+		}
+
+		private void Button_Save_Click(object sender, EventArgs e)
+		{
+			if (this.saveFileDialog.ShowDialog(this) != DialogResult.OK)
+			{
+				return;
+			}
+			this.GetValue(this.cSettingData);
+			try
+			{
+				this.cSettingData.Save(this.saveFileDialog.FileName);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(this, "保存に失敗しました。\n\n" + ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+
+		private void Button_Load_Click(object sender, EventArgs e)
+		{
+			if (this.openFileDialog.ShowDialog(this) != DialogResult.OK)
+			{
+				return;
+			}
+			// 読めないファイルの場合、設定値と画面はそのまま
+			if (!this.cSettingData.Load(this.openFileDialog.FileName))
+			{
+				MessageBox.Show(this, "設定ファイルの読み込みに失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+			this.SetLimitRange(this.cSettingData);
+			this.SetValue(this.cSettingData);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		private bool Recv_Proc()
+		{
+			DataResponse dataResponse = Module1.Request(this.cSettingData.PrinterInfo, 'R', null, -4);
+			if (dataResponse.status == 1 && !this.cSettingData.FromText(Encoding.UTF8.GetString(dataResponse.data)))
+			{
+				dataResponse.status = -4;
+			}
+			if (dataResponse.status != 1)
+			{
+				ShowStatusMessage(this, dataResponse.status);
+				return false;
+			}
+			this.SetLimitRange(this.cSettingData);
+			this.SetValue(this.cSettingData);
+			return true;
+		}
+
+		private void Button_Send_Click(object sender, EventArgs e)
+		{
+			this.Button_Send.Enabled = false;
+			this.GetValue(this.cSettingData);
+			DataResponse dataResponse = Module1.Request(this.cSettingData.PrinterInfo, 'W', Encoding.UTF8.GetBytes(this.cSettingData.ToText()), -4);
+			if (dataResponse.status == 1)
+			{
+				MessageBox.Show(this, "送信が完了しました。", "送信", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+			else
+			{
+				ShowStatusMessage(this, dataResponse.status);
+			}
+			if (this.PrinterSelect.SelectedIndex > 0)
+			{
+				this.Button_Send.Enabled = true;
+				this.Button_Send.Focus();
+			}
+		}
+
+		private void Button_Maintenance_Click(object sender, EventArgs e)
+		{
+			throw new NotImplementedException();
+		}
+
+		private void Button_IPaddress_Click(object sender, EventArgs e)
+		{
+			throw new NotImplementedException();
+		}
+
+		private void Button_Test_Click(object sender, EventArgs e)
+		{
+			throw new NotImplementedException();
+		}
+
+		private void Button_SensorLog_Click(object sender, EventArgs e)
+		{
+			throw new NotImplementedException();
+		}
+	}
+}
