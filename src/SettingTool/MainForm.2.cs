@@ -176,12 +176,40 @@ namespace SettingTool
 
 		private void Button_Maintenance_Click(object sender, EventArgs e)
 		{
-			throw new NotImplementedException();
+			this.Button_Maintenance.Enabled = false;
+			// センサー値（反射,透過）は 0.1V 単位
+			DataResponse dataResponse = Module1.Request(this.cSettingData.PrinterInfo, 'S', null, -4);
+			string[] values = (dataResponse.status == 1) ? Encoding.ASCII.GetString(dataResponse.data).Split(',') : new string[0];
+			int reflection = 0;
+			int penetration = 0;
+			if (dataResponse.status == 1 && (values.Length != 2 || !int.TryParse(values[0], out reflection) || !int.TryParse(values[1], out penetration)))
+			{
+				dataResponse.status = -4;
+			}
+			if (dataResponse.status == 1)
+			{
+				MessageBox.Show(this, this.label13.Text + ": " + (reflection / 10.0).ToString("0.0") + " V\n" + this.label14.Text + ": " + (penetration / 10.0).ToString("0.0") + " V", "センサー確認", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+			else
+			{
+				ShowStatusMessage(this, dataResponse.status);
+			}
+			if (this.PrinterSelect.SelectedIndex > 0)
+			{
+				this.Button_Maintenance.Enabled = true;
+				this.Button_Maintenance.Focus();
+			}
 		}
 
 		private void Button_IPaddress_Click(object sender, EventArgs e)
 		{
-			throw new NotImplementedException();
+			DataResponse dataResponse = Module1.Request(this.cSettingData.PrinterInfo, 'N', null, -4);
+			if (dataResponse.status != 1)
+			{
+				ShowStatusMessage(this, dataResponse.status);
+				return;
+			}
+			new NetworkSettingForm(this.cSettingData.PrinterInfo, Encoding.ASCII.GetString(dataResponse.data)).ShowDialog(this);
 		}
 
 		private void Button_Test_Click(object sender, EventArgs e)
@@ -191,7 +219,7 @@ namespace SettingTool
 
 		private void Button_SensorLog_Click(object sender, EventArgs e)
 		{
-			throw new NotImplementedException();
+			new SensorGraph(this.cSettingData).Show(this);
 		}
 	}
 }

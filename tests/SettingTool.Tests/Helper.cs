@@ -71,6 +71,17 @@ namespace SettingTool.Tests
             return form;
         }
 
+        /// <summary>Lets the forms run for a while.</summary>
+        public static void Wait(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
         public static void Click(object form, string button)
         {
             Get<Button>(form, button).PerformClick();
