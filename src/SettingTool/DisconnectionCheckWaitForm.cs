@@ -7,7 +7,7 @@ namespace SettingTool
     /// <summary>
     /// 断線チェック中の待機画面（progressBar1 の最大値は待ち時間のミリ秒、StartTime は開始時刻）
     /// </summary>
-    public partial class DisconnectionCheckWaitForm : Form
+    public partial class DisconnectionCheckWaitForm : WaitForm
     {
         private Label label1;
         public ProgressBar progressBar1;

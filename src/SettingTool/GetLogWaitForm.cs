@@ -7,7 +7,7 @@ namespace SettingTool
     /// <summary>
     /// ログ取得中の待機画面（取得完了時に呼び出し元が破棄する）
     /// </summary>
-    public partial class GetLogWaitForm : Form
+    public partial class GetLogWaitForm : WaitForm
     {
         private Label label1;
         private ProgressBar progressBar1;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -63,9 +64,22 @@ namespace SettingTool.Tests
             return target.GetType().GetMethod(name, All).Invoke(target, args);
         }
 
+        /// <summary>
+        /// Makes the test's thread a forms thread, as Application.Run would: background workers
+        /// then complete on it, not on the test framework's threads.
+        /// </summary>
+        public static void UseFormsThread()
+        {
+            if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            }
+        }
+
         /// <summary>The main window as Main creates it, with its tool file in a temporary place.</summary>
         public static MainForm NewMainForm(string toolIniFileName = null)
         {
+            UseFormsThread();
             MainForm form = new MainForm();
             Set(form, "ToolIniFileName", toolIniFileName ?? TempFile(".ini"));
             return form;
@@ -94,16 +108,18 @@ namespace SettingTool.Tests
         /// </summary>
         public static List<string> WithDialogs(Action action, params Func<Form, bool>[] steps)
         {
+            UseFormsThread();
             List<string> texts = new List<string>();
             HashSet<Form> seen = new HashSet<Form>();
             Exception error = null;
             int step = 0;
-            Timer timer = new Timer();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 100;
             timer.Tick += (sender, e) =>
             {
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (top == null)
+                // a wait form closes itself
+                if (top == null || top is GetLogWaitForm || top is DisconnectionCheckWaitForm)
                 {
                     return;
                 }

@@ -80,6 +80,7 @@ namespace SettingTool.Tests
         {
             string toolIni = Path.ChangeExtension(typeof(MainForm).Assembly.Location, ".ini");
             File.WriteAllText(toolIni, "SensorLog=1\r\n");
+            Helper.UseFormsThread();
             Timer timer = new Timer();
             timer.Tick += (sender, e) =>
             {
