@@ -510,12 +510,12 @@ namespace SettingTool
                 // are used.
                 if (cSettingData.RibbonType_Head1 == 0 || cSettingData.RibbonType_Head2 == 0)
                 {
-                    MessageBox.Show(this, "使用ラベル／リボンが未設定です。\n使用ラベルと使用リボンを設定してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    if (!loadWithoutMessage) MessageBox.Show(this, "使用ラベル／リボンが未設定です。\n使用ラベルと使用リボンを設定してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     settingMismatch = true;
                 }
                 else if (head1Data == null || head2Data == null)
                 {
-                    MessageBox.Show(this, "一致する使用ラベル／リボンがありません。\n使用ラベルと使用リボンを設定してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    if (!loadWithoutMessage) MessageBox.Show(this, "一致する使用ラベル／リボンがありません。\n使用ラベルと使用リボンを設定してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     settingMismatch = true;
                 }
                 else
@@ -524,7 +524,7 @@ namespace SettingTool
                     // box drives both ribbon lists.
                     if (head1Data.PaperName.CompareTo(head2Data.PaperName) != 0)
                     {
-                        MessageBox.Show(this, "一致するリボンがありません。\n使用ラベルと使用リボンを設定してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        if (!loadWithoutMessage) MessageBox.Show(this, "一致するリボンがありません。\n使用ラベルと使用リボンを設定してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         settingMismatch = true;
                     }
                     else
@@ -532,7 +532,7 @@ namespace SettingTool
                         paperIndex = PrintEnergy_Label.FindStringExact(head1Data.PaperName);
                         if (paperIndex == -1)
                         {
-                            MessageBox.Show(this, "一致する使用ラベルがありません。\n使用ラベルと使用リボンを設定してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            if (!loadWithoutMessage) MessageBox.Show(this, "一致する使用ラベルがありません。\n使用ラベルと使用リボンを設定してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             settingMismatch = true;
                         }
                     }
@@ -561,7 +561,7 @@ namespace SettingTool
                             // get -1.
                             PrintEnergy_Ribbon_1.SelectedIndex = (tmpData.Count == 0) ? -1 : 0;
                             PrintEnergy_Ribbon_2.SelectedIndex = (tmpData.Count > 1) ? 1 : PrintEnergy_Ribbon_1.SelectedIndex;
-                            MessageBox.Show(this, "一致するリボンがありません。\n使用ラベルと使用リボンを設定してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            if (!loadWithoutMessage) MessageBox.Show(this, "一致するリボンがありません。\n使用ラベルと使用リボンを設定してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             settingMismatch = true;
                         }
                     }

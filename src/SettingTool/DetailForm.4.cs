@@ -21,6 +21,19 @@ namespace SettingTool
         // ログ取得待機画面
         private GetLogWaitForm Glwf;
 
+        // 画面を表示せずに設定値を反映する間は、メッセージを表示しない
+        private bool loadWithoutMessage;
+
+        /// <summary>
+        /// 画面を表示せずに設定値を反映する（テスト印字用）
+        /// </summary>
+        public void LoadWithoutMessage()
+        {
+            loadWithoutMessage = true;
+            DetailForm_Load(this, EventArgs.Empty);
+            loadWithoutMessage = false;
+        }
+
         public DetailForm(CSettingData cSettingData, CPrintEnergyTable cPrintEnergyTable)
         {
             InitializeComponent();

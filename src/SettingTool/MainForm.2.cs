@@ -214,7 +214,21 @@ namespace SettingTool
 
 		private void Button_Test_Click(object sender, EventArgs e)
 		{
-			throw new NotImplementedException();
+			this.Button_Test.Enabled = false;
+			this.printDocument1.PrinterSettings.PrinterName = this.SelectedPrinterInfo["name"].ToString();
+			try
+			{
+				this.printDocument1.Print();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(this, "印刷に失敗しました。\n\n" + ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+			if (this.PrinterSelect.SelectedIndex > 0)
+			{
+				this.Button_Test.Enabled = true;
+				this.Button_Test.Focus();
+			}
 		}
 
 		private void Button_SensorLog_Click(object sender, EventArgs e)

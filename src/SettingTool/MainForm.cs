@@ -1286,6 +1286,7 @@ namespace SettingTool
 			// produce text and is closed right afterwards.
 			this.PrtData = this.CreatePrintData();
 			DetailForm detailForm = new DetailForm(this.cSettingData, this.cPrintEnergyTable);
+			detailForm.LoadWithoutMessage();
 			this.PrtData.AddRange(detailForm.CreatePrintData());
 			detailForm.Close();
 			this.PrtIdx = 0;
@@ -1340,7 +1341,13 @@ namespace SettingTool
 				}
 				while (num5 > 0);
 			}
-			e.Graphics.DrawString(text, this.font, Brushes.Black, (float)marginBounds.Left, (float)marginBounds.Top + num);
+			// Mono's libgdiplus draws printed text 4/3 as large as it measures it (it sizes fonts for
+			// a 96 dpi screen on a 72 dpi page), so there the text is drawn scaled back to fit the
+			// lines counted above.
+			float textScale = (Type.GetType("Mono.Runtime") != null) ? 0.75f : 1f;
+			e.Graphics.ScaleTransform(textScale, textScale);
+			e.Graphics.DrawString(text, this.font, Brushes.Black, (float)marginBounds.Left / textScale, ((float)marginBounds.Top + num) / textScale);
+			e.Graphics.ResetTransform();
 			// The printer asks for another page until every line from both forms has been drawn.
 			e.HasMorePages = (this.PrtIdx < this.PrtData.Count);
 		}
