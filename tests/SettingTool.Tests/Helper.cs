@@ -119,7 +119,7 @@ namespace SettingTool.Tests
             {
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
                 // a wait form closes itself
-                if (top == null || top is GetLogWaitForm || top is DisconnectionCheckWaitForm)
+                if (top == null || top is WaitForm)
                 {
                     return;
                 }
