@@ -59,11 +59,6 @@ namespace SettingTool.Tests
             target.GetType().GetField(name, All).SetValue(target, value);
         }
 
-        public static object Call(object target, string name, params object[] args)
-        {
-            return target.GetType().GetMethod(name, All).Invoke(target, args);
-        }
-
         /// <summary>
         /// Makes the test's thread a forms thread, as Application.Run would: background workers
         /// then complete on it, not on the test framework's threads.
