@@ -175,7 +175,7 @@ namespace SettingTool
                 {
                     // 取得したデータを表示
                     DisconnectionCheckResult dcr = new DisconnectionCheckResult(receiveData);
-                    dcr.ShowDialog(this);
+                    MainForm.ShowDialogAndDispose(dcr, this);
                 }
             }
             else
@@ -226,7 +226,7 @@ namespace SettingTool
             // RGBセンサ設定ウインドウを表示
             RGBSettingForm form = new RGBSettingForm();
             // The button is disabled while the modal form is open and re-enabled after it closes.
-            form.ShowDialog(this);
+            MainForm.ShowDialogAndDispose(form, this);
             // ボタンを有効に
             Button_RGB.Enabled = true;
             Button_RGB.Focus();

@@ -129,6 +129,7 @@ namespace SettingTool
                     MainForm.ShowStatusMessage(this, result.status);
                 }
             }
+            dialog.Dispose();
             Button_Update.Enabled = true;
             Button_Update.Focus();
         }

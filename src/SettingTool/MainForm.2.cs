@@ -76,6 +76,19 @@ namespace SettingTool
 		}
 
 		/// <summary>
+		/// ダイアログを表示し、閉じた後に破棄する
+		/// </summary>
+		// Under Mono a dialog left undisposed is finalized later, and its finalizer lays out its
+		// owner, which may already be garbage with its fonts finalized: that ends the program.
+		internal static DialogResult ShowDialogAndDispose(Form dialog, IWin32Window owner)
+		{
+			using (dialog)
+			{
+				return dialog.ShowDialog(owner);
+			}
+		}
+
+		/// <summary>
 		/// プリンターとの通信結果のエラーメッセージを表示する
 		/// </summary>
 		internal static void ShowStatusMessage(IWin32Window owner, int status)
@@ -209,7 +222,7 @@ namespace SettingTool
 				ShowStatusMessage(this, dataResponse.status);
 				return;
 			}
-			new NetworkSettingForm(this.cSettingData.PrinterInfo, Encoding.ASCII.GetString(dataResponse.data)).ShowDialog(this);
+			ShowDialogAndDispose(new NetworkSettingForm(this.cSettingData.PrinterInfo, Encoding.ASCII.GetString(dataResponse.data)), this);
 		}
 
 		private void Button_Test_Click(object sender, EventArgs e)

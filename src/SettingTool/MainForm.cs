@@ -1065,7 +1065,7 @@ namespace SettingTool
 			this.Button_Detail.Enabled = false;
 			// The password prompt is skipped only when PasswordSkip is 0 is false. If the user
 			// cancels, the button is enabled again and nothing is read.
-			if (this.cSettingData.PasswordSkip == 0 && new PasswordForm("password").ShowDialog(this) != DialogResult.OK)
+			if (this.cSettingData.PasswordSkip == 0 && ShowDialogAndDispose(new PasswordForm("password"), this) != DialogResult.OK)
 			{
 				this.Button_Detail.Enabled = true;
 				this.Button_Detail.Focus();
@@ -1075,7 +1075,7 @@ namespace SettingTool
 				// The current screen values are copied into cSettingData before the detail form
 				// opens, so that form works from what is shown and not from stale data.
 				this.GetValue(this.cSettingData);
-				new DetailForm(this.cSettingData, this.cPrintEnergyTable).ShowDialog(this);
+				ShowDialogAndDispose(new DetailForm(this.cSettingData, this.cPrintEnergyTable), this);
 				this.Button_Detail.Enabled = true;
 				this.Button_Detail.Focus();
 			}

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -155,6 +156,39 @@ namespace SettingTool.Tests
             Assert.True(stayed);
             Assert.Contains(messages, m => m.Contains("パスワードが違います"));
             Assert.DoesNotContain(messages, m => m.StartsWith("詳細設定"));
+            form.Close();
+        }
+
+        [Fact]
+        public void DetailWindowAndItsDialogsAreDisposedWhenClosed()
+        {
+            // Under Mono, a closed dialog left undisposed lays out its owner when it is finalized,
+            // which ends the program once the owner's fonts are finalized. The test host passes
+            // over errors in finalizers, so what is checked is that each dialog was disposed.
+            MainForm form = Helper.NewMainForm();
+            form.Show();
+            List<Form> dialogs = new List<Form>();
+            Func<Form, bool> keep = dialog =>
+            {
+                dialogs.Add(dialog);
+                return false;
+            };
+            Func<Form, bool> openExtractionColour = detail =>
+            {
+                if (!(detail is DetailForm))
+                {
+                    return false;
+                }
+                Helper.ClickLater(Helper.Get<Button>(detail, "Button_RGB"));
+                return true;
+            };
+            var messages = Helper.WithDialogs(() => Helper.Click(form, "Button_Detail"),
+                password => keep(password) || EnterPassword("wrong")(password), EnterPassword("password"),
+                detail => keep(detail) || openExtractionColour(detail), keep);
+            Assert.Contains(messages, m => m.Contains("パスワードが違います"));
+            Form[] own = dialogs.Where(d => d is PasswordForm || d is DetailForm || d is RGBSettingForm).Distinct().ToArray();
+            Assert.Equal(3, own.Length);
+            Assert.All(own, d => Assert.True(d.IsDisposed, d.Text));
             form.Close();
         }
 
