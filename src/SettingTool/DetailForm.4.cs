@@ -37,6 +37,7 @@ namespace SettingTool
         public DetailForm(CSettingData cSettingData, CPrintEnergyTable cPrintEnergyTable)
         {
             InitializeComponent();
+            MainForm.AlignNumericUpDowns(this);
             this.cSettingData = cSettingData;
             this.cPrintEnergyTable = cPrintEnergyTable;
         }

@@ -34,6 +34,7 @@ namespace SettingTool
 		public MainForm()
 		{
 			this.InitializeComponent();
+			AlignNumericUpDowns(this);
 			this.cSettingData = new CSettingData();
 			this.cPrintEnergyTable = new CPrintEnergyTable();
 			this.ToolIniFileName = Path.ChangeExtension(typeof(MainForm).Assembly.Location, ".ini");
@@ -85,6 +86,30 @@ namespace SettingTool
 			using (dialog)
 			{
 				return dialog.ShowDialog(owner);
+			}
+		}
+
+		/// <summary>
+		/// 数値入力欄を左寄せにする（Mono のみ）
+		/// </summary>
+		// Mono's NumericUpDown lays its text box under the spin buttons too, so right-aligned
+		// values are drawn beneath them.
+		internal static void AlignNumericUpDowns(Control control)
+		{
+			if (Type.GetType("Mono.Runtime") == null)
+			{
+				return;
+			}
+			foreach (Control child in control.Controls)
+			{
+				if (child is NumericUpDown)
+				{
+					((NumericUpDown)child).TextAlign = HorizontalAlignment.Left;
+				}
+				else
+				{
+					AlignNumericUpDowns(child);
+				}
 			}
 		}
 

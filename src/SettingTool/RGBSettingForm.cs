@@ -25,6 +25,7 @@ namespace SettingTool
         public RGBSettingForm()
         {
             InitializeComponent();
+            MainForm.AlignNumericUpDowns(this);
 
             // 保存されている抽出カラーを表示
             NumericUpDown[] numerics = { this.Numeric_R, this.Numeric_G, this.Numeric_B };
