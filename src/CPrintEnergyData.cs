@@ -25,4 +25,15 @@ public class CPrintEnergyData
     public Int16[] MediumCont = new Int16[CONT_COUNT_MAX];
     public Int16[] LowCont = new Int16[CONT_COUNT_MAX];
     public Int16[] ReserveCont = new Int16[CONT_COUNT_MAX];
+
+    // データのコピー（配列も複製する）
+    public CPrintEnergyData Clone()
+    {
+        CPrintEnergyData data = (CPrintEnergyData)this.MemberwiseClone();
+        data.HighCont = (Int16[])this.HighCont.Clone();
+        data.MediumCont = (Int16[])this.MediumCont.Clone();
+        data.LowCont = (Int16[])this.LowCont.Clone();
+        data.ReserveCont = (Int16[])this.ReserveCont.Clone();
+        return data;
+    }
 }

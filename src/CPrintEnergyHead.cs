@@ -11,4 +11,10 @@ public class CPrintEnergyHead
     public UInt32 Revision;
     public UInt32 SerialNumberMax;
     public Int32 Count;
+
+    // ヘッダーのコピー
+    public CPrintEnergyHead Clone()
+    {
+        return (CPrintEnergyHead)this.MemberwiseClone();
+    }
 }

@@ -211,10 +211,19 @@ public partial class CPrintEnergyTable
         return null;
     }
 
-    // テーブルのコピー
+    // テーブルのコピー（ヘッダー、用紙のリストとデータも複製する）
     public CPrintEnergyTable Clone()
     {
-        return (CPrintEnergyTable)this.MemberwiseClone();
+        CPrintEnergyTable table = (CPrintEnergyTable)this.MemberwiseClone();
+        table.c_PrintEnergyHead = this.c_PrintEnergyHead.Clone();
+        table.c_PaperList = new CPaperList();
+        foreach (CPaper paper in this.c_PaperList)
+        {
+            CPaper copy = new CPaper(paper.PaperName);
+            copy.c_PrintEnergyDataList = paper.c_PrintEnergyDataList.ConvertAll(data => data.Clone());
+            table.c_PaperList.Add(copy);
+        }
+        return table;
     }
 
     // 用紙名の追加

@@ -534,12 +534,12 @@ namespace SettingTool
                         {
                             if (!loadWithoutMessage) MessageBox.Show(this, "一致する使用ラベルがありません。\n使用ラベルと使用リボンを設定してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             settingMismatch = true;
+                            paperIndex = 0;
                         }
                     }
                 }
-                // paperIndex stays 0 on every mismatch path and on the all-zero setting, so the
-                // ribbon lists then show the first label's ribbons. The later SelectedIndex
-                // assignment would get -1 only if FindStringExact failed.
+                // paperIndex is 0 on every mismatch path and on the all-zero setting, so the
+                // ribbon lists then show the first label's ribbons and a label stays selected.
                 List<CPrintEnergyData> tmpData = cPrintEnergyTable.Get(paperIndex);
                 if (tmpData != null)
                 {

@@ -15,6 +15,9 @@ namespace SettingTool
 		[DllImport("user32.dll", CharSet = CharSet.Unicode)]
 		private static extern IntPtr LoadImageW(IntPtr hInst, IntPtr name, uint type, int cx, int cy, uint fuLoad);
 
+		[DllImport("gdi32.dll")]
+		private static extern bool DeleteObject(IntPtr hObject);
+
 		protected override void Dispose(bool disposing)
 		{
 			try
@@ -1238,8 +1241,9 @@ namespace SettingTool
 			e.Cancel = false;
 			ArrayList arrayList = this.Get_PrinterList();
 			// This polls up to 100 times at 100 ms, so about ten seconds at most, and stops early
-			// once the printer count differs between two reads or from the count passed in. The
-			// completed handler then rebuilds the list whatever the outcome.
+			// once the printer count or a printer's name differs between two reads, or the count
+			// differs from the count passed in. The completed handler then rebuilds the list
+			// whatever the outcome.
 			for (int i = 0; i < 100; i++)
 			{
 				ArrayList arrayList2 = this.Get_PrinterList();
@@ -1249,9 +1253,9 @@ namespace SettingTool
 				}
 				for (int j = 0; j < arrayList.Count; j++)
 				{
-					if (((Hashtable)arrayList[j])["name"].Equals(((Hashtable)arrayList2[j])["name"]))
+					if (!((Hashtable)arrayList[j])["name"].Equals(((Hashtable)arrayList2[j])["name"]))
 					{
-						break;
+						return;
 					}
 				}
 				Module1.SleepEx(100U, 0);
@@ -1296,10 +1300,12 @@ namespace SettingTool
 			IntPtr intPtr = Marshal.GetHINSTANCE(Assembly.GetExecutingAssembly().GetModules()[0]);
 			IntPtr hbitmap = LoadImageW(intPtr, (IntPtr)100, 0U, 0, 0, 8193U);
 			this.img = Image.FromHbitmap(hbitmap);
+			DeleteObject(hbitmap);
 		}
 
 		private void printDocument1_EndPrint(object sender, PrintEventArgs e)
 		{
+			this.font.Dispose();
 			this.font = null;
 			this.PrtData = null;
 		}
@@ -1317,8 +1323,9 @@ namespace SettingTool
 				float num3 = (float)this.img.Height * 100f / 305f;
 				graphics.DrawImage(this.img, (float)marginBounds.Left, (float)marginBounds.Top, num2, num3);
 				num = num3;
-				// img is cleared after the first page, so the logo prints only once and later
+				// img is released after the first page, so the logo prints only once and later
 				// pages use the full height for text.
+				this.img.Dispose();
 				this.img = null;
 			}
 			double num4 = (double)marginBounds.Height - (double)num;

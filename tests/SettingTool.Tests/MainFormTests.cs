@@ -139,6 +139,27 @@ namespace SettingTool.Tests
             Assert.Equal("普通紙ラベル", data.PrintEnergySelect);
             Assert.Equal(3u, data.RibbonType_Head1);
             Assert.Equal(1u, data.RibbonType_Head2);
+
+            // a stored label that the label list holds only without its trailing blanks: the
+            // first label is shown and OK stores it
+            Helper.Get<CPrintEnergyTable>(form, "cPrintEnergyTable").Load(PrintEnergyTableTests.Write(1, 5,
+                PrintEnergyTableTests.Record(1, "A", "a"), PrintEnergyTableTests.Record(2, "B ", "b"), PrintEnergyTableTests.Record(3, "B ", "c")));
+            data.RibbonType_Head1 = 2;
+            data.RibbonType_Head2 = 3;
+            var messages = Helper.WithDialogs(() => Helper.Click(form, "Button_Detail"), EnterPassword("password"), detail =>
+            {
+                if (!(detail is DetailForm))
+                {
+                    return false;
+                }
+                Assert.Equal("A", Helper.Get<ComboBox>(detail, "PrintEnergy_Label").Text);
+                Helper.Click(detail, "Button_OK");
+                Helper.Click(detail, "Button_Cancel");
+                return true;
+            });
+            Assert.Contains(messages, m => m.Contains("一致する使用ラベルがありません"));
+            Assert.Equal("A", data.PrintEnergySelect);
+            Assert.Equal(1u, data.RibbonType_Head1);
             form.Close();
         }
 

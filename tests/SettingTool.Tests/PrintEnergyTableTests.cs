@@ -16,7 +16,7 @@ namespace SettingTool.Tests
         static readonly string Shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, MainForm.PrintEnergyTableFileName);
 
         /// <summary>Writes a table file: header, records (serial, paper, ribbon) and checksum.</summary>
-        static string Write(int version, uint serialMax, params Tuple<uint, string, string>[] records)
+        internal static string Write(int version, uint serialMax, params Tuple<uint, string, string>[] records)
         {
             List<byte> bytes = new List<byte>();
             bytes.AddRange(BitConverter.GetBytes(version));
@@ -48,7 +48,7 @@ namespace SettingTool.Tests
             return file;
         }
 
-        static Tuple<uint, string, string> Record(uint serial, string paper, string ribbon)
+        internal static Tuple<uint, string, string> Record(uint serial, string paper, string ribbon)
         {
             return Tuple.Create(serial, paper, ribbon);
         }
@@ -137,6 +137,18 @@ namespace SettingTool.Tests
             Assert.Equal(new short[] { 5, 4 }, table.FindTable(high, medium, low, reserve));
             reserve[1, 4]++;
             Assert.Equal(new short[] { 0, 0 }, table.FindTable(high, medium, low, reserve));
+
+            // a copy is edited on its own
+            CPrintEnergyTable copy = table.Clone();
+            copy.GetPrintEnergyData(4).HighCont[0]++;
+            copy.RemoveAt(0);
+            copy.SetPaperName(0, "F");
+            copy.Get(0).Clear();
+            copy.Revision++;
+            Assert.Equal(new[] { "光沢ラベル", "普通紙ラベル", "E" }, Enumerable.Range(0, 3).Select(table.GetPaperName));
+            Assert.Equal(3, table.Get(1).Count);
+            Assert.Equal(high[1, 0], table.GetPrintEnergyData(4).HighCont[0]);
+            Assert.Equal(copy.Revision - 1, table.Revision);
         }
     }
 }
