@@ -67,7 +67,7 @@ public static class Module1
     /// <summary>
     /// 文字列バッファを空にする（release が真で容量が 15 を超える場合は領域を解放する）
     /// </summary>
-    internal static unsafe void rg(std.NativeBuffer* buffer, bool release, uint length)
+    internal static unsafe void ClearBuffer(std.NativeBuffer* buffer, bool release, uint length)
     {
         byte* p = (byte*)buffer;
         if (release && *(int*)(p + 20) > 15)
@@ -82,7 +82,7 @@ public static class Module1
     /// <summary>
     /// source の position から count 文字（uint.MaxValue は末尾まで）を target にコピーする
     /// </summary>
-    internal static unsafe void rt(std.NativeBuffer* target, std.NativeBuffer* source, uint position, uint count)
+    internal static unsafe void CopyBuffer(std.NativeBuffer* target, std.NativeBuffer* source, uint position, uint count)
     {
         byte* s = (byte*)source;
         byte* t = (byte*)target;
