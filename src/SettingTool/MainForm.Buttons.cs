@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Drawing.Printing;
 using System.IO;
-using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 
@@ -63,17 +62,17 @@ namespace SettingTool
 
 		private ArrayList Get_PrinterList()
 		{
-			ArrayList arrayList = new ArrayList();
-			Hashtable hashtable = new Hashtable();
-			hashtable["name"] = "プリンター未選択";
-			arrayList.Add(hashtable);
+			ArrayList printerList = new ArrayList();
+			Hashtable printerInfo = new Hashtable();
+			printerInfo["name"] = "プリンター未選択";
+			printerList.Add(printerInfo);
 			foreach (string name in PrinterSettings.InstalledPrinters)
 			{
-				hashtable = new Hashtable();
-				hashtable["name"] = name;
-				arrayList.Add(hashtable);
+				printerInfo = new Hashtable();
+				printerInfo["name"] = name;
+				printerList.Add(printerInfo);
 			}
-			return arrayList;
+			return printerList;
 		}
 
 		/// <summary>
@@ -174,7 +173,6 @@ namespace SettingTool
 			this.SetValue(this.cSettingData);
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private bool Recv_Proc()
 		{
 			DataResponse dataResponse = Module1.Request(this.cSettingData.PrinterInfo, 'R', null, -4);

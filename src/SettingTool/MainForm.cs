@@ -35,10 +35,9 @@ namespace SettingTool
 
 		private void DisposeComponents()
 		{
-			System.ComponentModel.Container container = this.components;
-			if (container != null)
+			if (this.components != null)
 			{
-				((IDisposable)container).Dispose();
+				this.components.Dispose();
 			}
 		}
 
@@ -1011,7 +1010,7 @@ namespace SettingTool
 			{
 				this.SensorSelect_Penetration.Checked = true;
 			}
-			this.LabelStepOver.Checked = ((int)val.LabelStepOver == 1);
+			this.LabelStepOver.Checked = (val.LabelStepOver == 1);
 			// Any PrintDirection other than 1 is shown as cue. Only 1 maps to review.
 			if (val.PrintDirection != 1)
 			{
@@ -1032,16 +1031,16 @@ namespace SettingTool
 			this.PositionRevision_Detachment.Value = new decimal(val.PositionRevision_Detachment);
 			this.PositionRevision_Stop.Value = new decimal(val.PositionRevision_Stop);
 			this.PositionRevision_PaperFeedStop.Value = new decimal(val.PositionRevision_PaperFeedStop);
-			this.PrintConcentration_Head1.Value = new decimal((int)val.PrintConcentration[0]);
-			this.PrintConcentration_Head2.Value = new decimal((int)val.PrintConcentration[1]);
+			this.PrintConcentration_Head1.Value = new decimal(val.PrintConcentration[0]);
+			this.PrintConcentration_Head2.Value = new decimal(val.PrintConcentration[1]);
 			this.RibbonSaving_Head1.Checked = (val.RibbonSaving[0] == 1);
 			this.RibbonSaving_Head2.Checked = (val.RibbonSaving[1] == 1);
-			this.RibbonBack_Head1.Value = new decimal((int)val.RibbonBack[0]);
-			this.RibbonBack_Head2.Value = new decimal((int)val.RibbonBack[1]);
+			this.RibbonBack_Head1.Value = new decimal(val.RibbonBack[0]);
+			this.RibbonBack_Head2.Value = new decimal(val.RibbonBack[1]);
 			this.Threshold_Gap.Value = new decimal(val.Threshold_Gap);
 			this.Threshold_Reflection.Value = new decimal(val.Threshold_Reflection);
 			this.Threshold_Penetration.Value = new decimal(val.Threshold_Penetration);
-			this.CutNumber.Value = new decimal((int)val.CutNumber);
+			this.CutNumber.Value = new decimal(val.CutNumber);
 			this.JobCut.Checked = (val.JobCut == 1);
 		}
 
@@ -1049,17 +1048,17 @@ namespace SettingTool
 		{
 			// The printer reports a symmetric density range. A limit of 3 gives -3..3, and a limit
 			// of 0 disables the control so it cannot send a value the head does not support.
-			this.PrintConcentration_Head1.Maximum = new decimal((int)val.LimitRange_PrintConcentration[0]);
+			this.PrintConcentration_Head1.Maximum = new decimal(val.LimitRange_PrintConcentration[0]);
 			this.PrintConcentration_Head1.Minimum = new decimal(-val.LimitRange_PrintConcentration[0]);
 			this.PrintConcentration_Head1.Enabled = (val.LimitRange_PrintConcentration[0] != 0);
-			this.PrintConcentration_Head2.Maximum = new decimal((int)val.LimitRange_PrintConcentration[1]);
+			this.PrintConcentration_Head2.Maximum = new decimal(val.LimitRange_PrintConcentration[1]);
 			this.PrintConcentration_Head2.Minimum = new decimal(-val.LimitRange_PrintConcentration[1]);
 			this.PrintConcentration_Head2.Enabled = (val.LimitRange_PrintConcentration[1] != 0);
 			// Ribbon back only has an upper limit, and its minimum stays 0. Its maximum starts at
 			// 0 in the designer, so both controls stay disabled until a limit arrives.
-			this.RibbonBack_Head1.Maximum = new decimal((int)val.LimitRange_RibbonBack[0]);
+			this.RibbonBack_Head1.Maximum = new decimal(val.LimitRange_RibbonBack[0]);
 			this.RibbonBack_Head1.Enabled = (val.LimitRange_RibbonBack[0] != 0);
-			this.RibbonBack_Head2.Maximum = new decimal((int)val.LimitRange_RibbonBack[1]);
+			this.RibbonBack_Head2.Maximum = new decimal(val.LimitRange_RibbonBack[1]);
 			this.RibbonBack_Head2.Enabled = (val.LimitRange_RibbonBack[1] != 0);
 		}
 
@@ -1089,7 +1088,6 @@ namespace SettingTool
 			this.Recv_Proc_Wrap();
 		}
 
-		[return: MarshalAs(UnmanagedType.U1)]
 		private bool Recv_Proc_Wrap()
 		{
 			bool result = false;
@@ -1192,17 +1190,16 @@ namespace SettingTool
 				{
 					this.cSettingData.PrinterInfo = (Hashtable)this.PrinterList[1];
 				}
-				Hashtable printerInfo2 = this.cSettingData.PrinterInfo;
-				if (printerInfo2 != null)
+				if (this.cSettingData.PrinterInfo != null)
 				{
 					// A previous choice is matched by display name. When that name no longer
 					// appears, the selection stays at 0 and the printer buttons stay disabled.
-					int num = this.PrinterSelect.FindStringExact(printerInfo2["name"].ToString());
-					if (num >= 0)
+					int index = this.PrinterSelect.FindStringExact(this.cSettingData.PrinterInfo["name"].ToString());
+					if (index >= 0)
 					{
-						this.PrinterSelect.SelectedIndex = num;
-						this.cSettingData.PrinterInfo = (Hashtable)this.PrinterList[num];
-						this.SelectedPrinterInfo = (Hashtable)this.PrinterList[num];
+						this.PrinterSelect.SelectedIndex = index;
+						this.cSettingData.PrinterInfo = (Hashtable)this.PrinterList[index];
+						this.SelectedPrinterInfo = (Hashtable)this.PrinterList[index];
 						this.Button_Recv.Enabled = true;
 						this.Button_Send.Enabled = true;
 						this.Button_Test.Enabled = true;
@@ -1239,21 +1236,21 @@ namespace SettingTool
 			// the completion itself triggers the rebuild.
 			e.Result = 1;
 			e.Cancel = false;
-			ArrayList arrayList = this.Get_PrinterList();
+			ArrayList printerList = this.Get_PrinterList();
 			// This polls up to 100 times at 100 ms, so about ten seconds at most, and stops early
 			// once the printer count or a printer's name differs between two reads, or the count
 			// differs from the count passed in. The completed handler then rebuilds the list
 			// whatever the outcome.
 			for (int i = 0; i < 100; i++)
 			{
-				ArrayList arrayList2 = this.Get_PrinterList();
-				if (arrayList.Count != arrayList2.Count || (int)e.Argument != arrayList.Count)
+				ArrayList latestPrinterList = this.Get_PrinterList();
+				if (printerList.Count != latestPrinterList.Count || (int)e.Argument != printerList.Count)
 				{
 					break;
 				}
-				for (int j = 0; j < arrayList.Count; j++)
+				for (int j = 0; j < printerList.Count; j++)
 				{
-					if (!((Hashtable)arrayList[j])["name"].Equals(((Hashtable)arrayList2[j])["name"]))
+					if (!((Hashtable)printerList[j])["name"].Equals(((Hashtable)latestPrinterList[j])["name"]))
 					{
 						return;
 					}
@@ -1297,8 +1294,8 @@ namespace SettingTool
 			this.font = new Font("MS UI Gothic", 9f);
 			// Bitmap resource 100 is loaded from this module's own resources to put at the top of
 			// the printed sheet.
-			IntPtr intPtr = Marshal.GetHINSTANCE(Assembly.GetExecutingAssembly().GetModules()[0]);
-			IntPtr hbitmap = LoadImageW(intPtr, (IntPtr)100, 0U, 0, 0, 8193U);
+			IntPtr hInstance = Marshal.GetHINSTANCE(Assembly.GetExecutingAssembly().GetModules()[0]);
+			IntPtr hbitmap = LoadImageW(hInstance, (IntPtr)100, 0U, 0, 0, 8193U);
 			this.img = Image.FromHbitmap(hbitmap);
 			DeleteObject(hbitmap);
 		}
@@ -1314,46 +1311,44 @@ namespace SettingTool
 		{
 			Graphics graphics = e.Graphics;
 			Rectangle marginBounds = e.MarginBounds;
-			float num = 0f;
+			float logoHeight = 0f;
 			if (this.img != null)
 			{
 				// Image pixels are scaled at 305 per inch into the 1/100-inch units that PrintPage
 				// uses. For example, 610 px comes out as 200 units, which is 2 inches.
-				float num2 = (float)this.img.Width * 100f / 305f;
-				float num3 = (float)this.img.Height * 100f / 305f;
-				graphics.DrawImage(this.img, (float)marginBounds.Left, (float)marginBounds.Top, num2, num3);
-				num = num3;
+				float width = this.img.Width * 100f / 305f;
+				float height = this.img.Height * 100f / 305f;
+				graphics.DrawImage(this.img, (float)marginBounds.Left, (float)marginBounds.Top, width, height);
+				logoHeight = height;
 				// img is released after the first page, so the logo prints only once and later
 				// pages use the full height for text.
 				this.img.Dispose();
 				this.img = null;
 			}
-			double num4 = (double)marginBounds.Height - (double)num;
+			double textHeight = (double)marginBounds.Height - logoHeight;
 			// This is the number of text lines that fit below the logo. A zero or negative count
 			// prints an empty block and leaves PrtIdx where it was.
-			int num5 = (int)(float)(num4 / this.font.GetHeight(graphics));
+			int lineCount = (int)(float)(textHeight / this.font.GetHeight(graphics));
 			string text = "";
-			if (num5 > 0)
+			if (lineCount > 0)
 			{
 				do
 				{
-					num5--;
+					lineCount--;
 					if (this.PrtIdx >= this.PrtData.Count)
 					{
 						break;
 					}
-					int num6 = this.PrtIdx;
-					this.PrtIdx = num6 + 1;
-					text = text + this.PrtData[num6] + "\n";
+					text = text + this.PrtData[this.PrtIdx++] + "\n";
 				}
-				while (num5 > 0);
+				while (lineCount > 0);
 			}
 			// Mono's libgdiplus draws printed text 4/3 as large as it measures it (it sizes fonts for
 			// a 96 dpi screen on a 72 dpi page), so there the text is drawn scaled back to fit the
 			// lines counted above.
 			float textScale = (Type.GetType("Mono.Runtime") != null) ? 0.75f : 1f;
 			e.Graphics.ScaleTransform(textScale, textScale);
-			e.Graphics.DrawString(text, this.font, Brushes.Black, (float)marginBounds.Left / textScale, ((float)marginBounds.Top + num) / textScale);
+			e.Graphics.DrawString(text, this.font, Brushes.Black, marginBounds.Left / textScale, (marginBounds.Top + logoHeight) / textScale);
 			e.Graphics.ResetTransform();
 			// The printer asks for another page until every line from both forms has been drawn.
 			e.HasMorePages = (this.PrtIdx < this.PrtData.Count);
@@ -1364,86 +1359,80 @@ namespace SettingTool
 			List<string> list = new List<string>();
 			// Each line is a group caption followed by the checked option's label. An empty string
 			// is used when nothing is checked.
-			string text = string.Concat(new string[]
+			list.Add(string.Concat(new string[]
 			{
 				this.SensorSelect.Text,
 				": ",
 				this.SensorSelect_Reflection.Checked ? this.SensorSelect_Reflection.Text : (this.SensorSelect_Penetration.Checked ? this.SensorSelect_Penetration.Text : (this.SensorSelect_GapIgnore.Checked ? this.SensorSelect_GapIgnore.Text : ""))
-			});
-			list.Add(text);
-			string text2 = string.Concat(new string[]
+			}));
+			list.Add(string.Concat(new string[]
 			{
 				this.PrintDirection.Text,
 				": ",
 				this.PrintDirection_Cue.Checked ? this.PrintDirection_Cue.Text : (this.PrintDirection_Review.Checked ? this.PrintDirection_Review.Text : "")
-			});
-			list.Add(text2);
-			string text3 = this.RibbonSaving.Text + ": ";
+			}));
+			string ribbonSavingText = this.RibbonSaving.Text + ": ";
 			if (this.RibbonSaving_Head1.Checked)
 			{
-				text3 += "有効";
+				ribbonSavingText += "有効";
 			}
 			else
 			{
-				text3 += "無効";
+				ribbonSavingText += "無効";
 			}
-			text3 += "/";
+			ribbonSavingText += "/";
 			if (this.RibbonSaving_Head2.Checked)
 			{
-				text3 += "有効";
+				ribbonSavingText += "有効";
 			}
 			else
 			{
-				text3 += "無効";
+				ribbonSavingText += "無効";
 			}
-			list.Add(text3);
-			string text4 = string.Concat(new object[]
+			list.Add(ribbonSavingText);
+			list.Add(string.Concat(new object[]
 			{
 				this.groupBox2.Text,
 				" ",
 				this.label3.Text,
 				": ",
 				this.CutNumber.Value
-			});
-			list.Add(text4);
-			string text5 = this.JobCut.Text + ": ";
+			}));
+			string jobCutText = this.JobCut.Text + ": ";
 			if (this.JobCut.Checked)
 			{
-				text5 += "有効";
+				jobCutText += "有効";
 			}
 			else
 			{
-				text5 += "無効";
+				jobCutText += "無効";
 			}
-			list.Add(text5);
-			string text6 = string.Concat(new object[]
+			list.Add(jobCutText);
+			list.Add(string.Concat(new object[]
 			{
 				this.PrintConcentration.Text,
 				": ",
 				this.PrintConcentration_Head1.Value,
 				"/",
 				this.PrintConcentration_Head2.Value
-			});
-			list.Add(text6);
-			string text7 = string.Concat(new object[]
+			}));
+			list.Add(string.Concat(new object[]
 			{
 				this.RibbonBack.Text,
 				": ",
 				this.RibbonBack_Head1.Value,
 				"/",
 				this.RibbonBack_Head2.Value
-			});
-			list.Add(text7);
-			string text8 = string.Concat(new object[]
+			}));
+			list.Add(string.Concat(new object[]
 			{
 				this.Threshold.Text,
 				" ",
 				this.label12.Text,
 				": ",
 				this.Threshold_Gap.Value
-			});
-			list.Add(text8);
-			string text9 = string.Concat(new object[]
+			}));
+			list.Add(string.Concat(new object[]
 			{
 				this.Threshold_None.Text,
 				"(",
@@ -1451,9 +1440,8 @@ namespace SettingTool
 				")",
 				": ",
 				this.Threshold_Reflection.Value
-			});
-			list.Add(text9);
-			string text10 = string.Concat(new object[]
+			}));
+			list.Add(string.Concat(new object[]
 			{
 				this.Threshold_None.Text,
 				"(",
@@ -1461,9 +1449,8 @@ namespace SettingTool
 				")",
 				": ",
 				this.Threshold_Penetration.Value
-			});
-			list.Add(text10);
-			string text11 = string.Concat(new object[]
+			}));
+			list.Add(string.Concat(new object[]
 			{
 				this.PositionRevisionDirectionX.Text,
 				"(",
@@ -1473,9 +1460,8 @@ namespace SettingTool
 				this.PositionRevisionDirectionX_Head1.Value,
 				"/",
 				this.PositionRevisionDirectionX_Head2.Value
-			});
-			list.Add(text11);
-			string text12 = string.Concat(new object[]
+			}));
+			list.Add(string.Concat(new object[]
 			{
 				this.PositionRevisionDirectionX.Text,
 				"(",
@@ -1485,16 +1471,11 @@ namespace SettingTool
 				this.PositionRevisionDirectionY_Head1.Value,
 				"/",
 				this.PositionRevisionDirectionY_Head2.Value
-			});
-			list.Add(text12);
-			string text13 = this.label8.Text + ": " + this.PositionRevision_Cut.Value;
-			list.Add(text13);
-			string text14 = this.label9.Text + ": " + this.PositionRevision_Detachment.Value;
-			list.Add(text14);
-			string text15 = this.label10.Text + ": " + this.PositionRevision_Stop.Value;
-			list.Add(text15);
-			string text16 = this.label6.Text + ": " + this.PositionRevision_PaperFeedStop.Value;
-			list.Add(text16);
+			}));
+			list.Add(this.label8.Text + ": " + this.PositionRevision_Cut.Value);
+			list.Add(this.label9.Text + ": " + this.PositionRevision_Detachment.Value);
+			list.Add(this.label10.Text + ": " + this.PositionRevision_Stop.Value);
+			list.Add(this.label6.Text + ": " + this.PositionRevision_PaperFeedStop.Value);
 			return list;
 		}
 
