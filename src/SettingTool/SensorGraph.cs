@@ -5,8 +5,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using System.Runtime.InteropServices;
-using System.Runtime.ExceptionServices;
 
 namespace SettingTool
 {
@@ -83,11 +81,10 @@ namespace SettingTool
         /// <summary>
         /// 使用されているリソースに後処理を実行します。
         /// </summary>
-        /// <param name="success">マネージ リソースが破棄される場合は true、破棄されない場合は false を指定します。</param>
-        [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool success)
+        /// <param name="disposing">マネージ リソースが破棄される場合は true、破棄されない場合は false を指定します。</param>
+        protected override void Dispose(bool disposing)
         {
-            if (success == true)
+            if (disposing)
             {
                 try
                 {
@@ -473,7 +470,7 @@ namespace SettingTool
             {
                 // A nonzero status other than the named codes is reported as a connection failure.
                 // Status 0 closes the printer silently. In both cases updating stops.
-                int st = ((DataResponse)e.Result).status;
+                int st = result.status;
 
                 // プリンターへの送信に失敗
                 if (st == ERR_SEND)
