@@ -34,9 +34,8 @@ namespace SettingTool
                 data.PrintData = 1;
             }
             // **リボン幅**
-            byte[] btemp = { (byte)(Ribbon_100.Checked ? 1 : 0) };
             // Only the 100 width is stored as 1; any other stored value loads as the 167 width.
-            data.RibbonWidth = btemp[0];
+            data.RibbonWidth = (byte)(Ribbon_100.Checked ? 1 : 0);
             // **ラベル幅**
             data.LabelWidth = (short)LabelWidth.Value;
             // **ラベル印字向き**
@@ -44,8 +43,7 @@ namespace SettingTool
             else if (LabelMode_Ori.Checked) { data.LabelMode = 2; }
             else { data.LabelMode = 0; }
             // **ラベルかすれ検知**
-            byte[] temp = { (byte)(SuspectedLabeler.Checked ? 1 : 0) };
-            data.SuspectedLabeler = temp[0];
+            data.SuspectedLabeler = (byte)(SuspectedLabeler.Checked ? 1 : 0);
             // **印字モード**
             if (PrintMode_Cut.Checked) { data.PrintMode = 1; }
             else if (PrintMode_Separation.Checked) { data.PrintMode = 2; }
@@ -416,12 +414,10 @@ namespace SettingTool
             }
 
             // ロードした設定値を表示する
-            CSettingData temp = cSettingData;
-
             // **印字濃度**
-            if (temp.PrintSpeed == 0 && temp.PrintData == 1)
+            if (cSettingData.PrintSpeed == 0 && cSettingData.PrintData == 1)
             { PrintType_Low.Checked = true; PrintType_Middle.Checked = false; PrintType_High.Checked = false; }
-            else if (temp.PrintSpeed == 1 && temp.PrintData == 0)
+            else if (cSettingData.PrintSpeed == 1 && cSettingData.PrintData == 0)
             { PrintType_Low.Checked = false; PrintType_Middle.Checked = false; PrintType_High.Checked = true; }
             else
             { PrintType_Low.Checked = false; PrintType_Middle.Checked = true; PrintType_High.Checked = false; }
@@ -460,13 +456,13 @@ namespace SettingTool
             BackFeed.Value = new decimal(cSettingData.BackFeed);                          // 逆送量
             
             // 巻取り用テンションモーター
-            Ribbon_Head1_Rewinding.Value = new decimal((int)cSettingData.Ribbon_Rewinding[0]);       // ヘッド1 リボン巻取量
-            Ribbon_Head1_Winding.Value = new decimal((int)cSettingData.Ribbon_Winding[0]);           // ヘッド1 リボン送出量
-            Ribbon_Head2_Rewinding.Value = new decimal((int)cSettingData.Ribbon_Rewinding[1]);       // ヘッド2 リボン巻取量
-            Ribbon_Head2_Winding.Value = new decimal((int)cSettingData.Ribbon_Winding[1]);           // ヘッド2 リボン送出量
+            Ribbon_Head1_Rewinding.Value = new decimal(cSettingData.Ribbon_Rewinding[0]);       // ヘッド1 リボン巻取量
+            Ribbon_Head1_Winding.Value = new decimal(cSettingData.Ribbon_Winding[0]);           // ヘッド1 リボン送出量
+            Ribbon_Head2_Rewinding.Value = new decimal(cSettingData.Ribbon_Rewinding[1]);       // ヘッド2 リボン巻取量
+            Ribbon_Head2_Winding.Value = new decimal(cSettingData.Ribbon_Winding[1]);           // ヘッド2 リボン送出量
 
-            Tension_Winding.Value = new decimal((int)cSettingData.Tension_Winding);         // 巻き取りモーターテンション値
-            Tension_Back.Value = new decimal((int)cSettingData.Tension_Back);             // バックフィードモーターテンション値
+            Tension_Winding.Value = new decimal(cSettingData.Tension_Winding);         // 巻き取りモーターテンション値
+            Tension_Back.Value = new decimal(cSettingData.Tension_Back);             // バックフィードモーターテンション値
 
             SeparationWaitTime.Value = new decimal(cSettingData.SeparationWaitTime); // 剥離待機時間
             CarrierSpeed.Value = new decimal(cSettingData.CarrierSpeed);         // キャリア送り速度
@@ -474,22 +470,22 @@ namespace SettingTool
             Disconnection.Checked = (cSettingData.Disconnection == 1);              // 切断検知
             RibbonInit.Checked = (cSettingData.RibbonInit == 1);                    // リボンセット時補正
 
-            Reserve_1.Value = new decimal((int)cSettingData.Reserve[0]);                    // 予約
-            Reserve_2.Value = new decimal((int)cSettingData.Reserve[1]);                    // 予約
-            Reserve_3.Value = new decimal((int)cSettingData.Reserve[2]);                    // 予約
-            Reserve_4.Value = new decimal((int)cSettingData.Reserve[3]);                    // 予約
-            Reserve_5.Value = new decimal((int)cSettingData.Reserve[4]);                    // 予約
-            Reserve_6.Value = new decimal((int)cSettingData.Reserve[5]);                    // 予約
-            Reserve_7.Value = new decimal((int)cSettingData.Reserve[6]);                    // 予約
-            Reserve_8.Value = new decimal((int)cSettingData.Reserve[7]);                    // 予約
-            Reserve_9.Value = new decimal((int)cSettingData.Reserve[8]);                    // 予約
-            Reserve_10.Value = new decimal((int)cSettingData.Reserve[9]);                    // 予約
-            Reserve_11.Value = new decimal((int)cSettingData.Reserve[10]);                   // 予約
-            Reserve_12.Value = new decimal((int)cSettingData.Reserve[11]);                   // 予約
-            Reserve_13.Value = new decimal((int)cSettingData.Reserve[12]);                   // 予約
-            Reserve_14.Value = new decimal((int)cSettingData.Reserve[13]);                   // 予約
-            Reserve_15.Value = new decimal((int)cSettingData.Reserve[14]);                   // 予約
-            Reserve_16.Value = new decimal((int)cSettingData.Reserve[15]);                   // 予約
+            Reserve_1.Value = new decimal(cSettingData.Reserve[0]);                    // 予約
+            Reserve_2.Value = new decimal(cSettingData.Reserve[1]);                    // 予約
+            Reserve_3.Value = new decimal(cSettingData.Reserve[2]);                    // 予約
+            Reserve_4.Value = new decimal(cSettingData.Reserve[3]);                    // 予約
+            Reserve_5.Value = new decimal(cSettingData.Reserve[4]);                    // 予約
+            Reserve_6.Value = new decimal(cSettingData.Reserve[5]);                    // 予約
+            Reserve_7.Value = new decimal(cSettingData.Reserve[6]);                    // 予約
+            Reserve_8.Value = new decimal(cSettingData.Reserve[7]);                    // 予約
+            Reserve_9.Value = new decimal(cSettingData.Reserve[8]);                    // 予約
+            Reserve_10.Value = new decimal(cSettingData.Reserve[9]);                    // 予約
+            Reserve_11.Value = new decimal(cSettingData.Reserve[10]);                   // 予約
+            Reserve_12.Value = new decimal(cSettingData.Reserve[11]);                   // 予約
+            Reserve_13.Value = new decimal(cSettingData.Reserve[12]);                   // 予約
+            Reserve_14.Value = new decimal(cSettingData.Reserve[13]);                   // 予約
+            Reserve_15.Value = new decimal(cSettingData.Reserve[14]);                   // 予約
+            Reserve_16.Value = new decimal(cSettingData.Reserve[15]);                   // 予約
 
             for (int i = 0; i < cPrintEnergyTable.GetPaperNameListCount(); i++)
             {
@@ -581,7 +577,7 @@ namespace SettingTool
                 PrintEnergy_Ribbon_2.SelectedIndexChanged += new EventHandler(PrintEnergy_Ribbon_2_SelectedIndexChanged);
             }
             // **印字物長さ**
-            LabelWidth.Value = new decimal((int)cSettingData.LabelWidth);
+            LabelWidth.Value = new decimal(cSettingData.LabelWidth);
             // **ラベル印字向き**
             if (cSettingData.LabelMode == 2) { LabelMode_Out.Checked = false; LabelMode_In.Checked = false; LabelMode_Ori.Checked = true; }
             else if (cSettingData.LabelMode == 1) { LabelMode_Out.Checked = false; LabelMode_In.Checked = true; LabelMode_Ori.Checked = false; }
@@ -589,7 +585,7 @@ namespace SettingTool
             // **装着リワインドセンサー有効化**
             MountRewindSensor.Checked = (cSettingData.MountRewindSensor == 1);
             // **装着リワインドトルク値**
-            MountRewindTorque.Value = new decimal((int)cSettingData.MountRewindTorque);
+            MountRewindTorque.Value = new decimal(cSettingData.MountRewindTorque);
 
             // A mismatch found while loading leaves OK enabled, so the user can save the corrected
             // label and ribbon choice without touching another control first. With no mismatch, OK
@@ -609,11 +605,11 @@ namespace SettingTool
         {
             // An empty box would otherwise keep its previous Value, so both the text and the Value
             // are forced to 0.
-            NumericUpDown numerc = (NumericUpDown)sender;
-            if (numerc.Text.Length == 0)
+            NumericUpDown numeric = (NumericUpDown)sender;
+            if (numeric.Text.Length == 0)
             {
-                numerc.Text = "0";
-                numerc.Value = (decimal)0;
+                numeric.Text = "0";
+                numeric.Value = 0M;
             }
         }
 

@@ -12,57 +12,40 @@ namespace SettingTool
 		/// <param name="val"></param>
 		private void SetLimitRange(CSettingData val)
 		{
-			decimal Maximum;
-			decimal Minimum;
-
 			// Each limit is a symmetric bound: a limit of 5 gives a range of -5 to 5, and a limit
 			// of 0 fixes the range at 0 and disables the control.
-			Maximum = (decimal)val.LimitRange_Ribbon_Rewinding[0];
-			Ribbon_Head1_Rewinding.Maximum = Maximum;
-			Minimum = (decimal)(-val.LimitRange_Ribbon_Rewinding[0]);
-			Ribbon_Head1_Rewinding.Minimum = Minimum;
+			Ribbon_Head1_Rewinding.Maximum = val.LimitRange_Ribbon_Rewinding[0];
+			Ribbon_Head1_Rewinding.Minimum = -val.LimitRange_Ribbon_Rewinding[0];
 			Ribbon_Head1_Rewinding.Enabled = (val.LimitRange_Ribbon_Rewinding[0] != 0);
 
-			Maximum = (decimal)val.LimitRange_Ribbon_Winding[0];
-			Ribbon_Head1_Winding.Maximum = Maximum;
-			Minimum = (decimal)(-val.LimitRange_Ribbon_Winding[0]);
-			Ribbon_Head1_Winding.Minimum = Minimum;
+			Ribbon_Head1_Winding.Maximum = val.LimitRange_Ribbon_Winding[0];
+			Ribbon_Head1_Winding.Minimum = -val.LimitRange_Ribbon_Winding[0];
 			Ribbon_Head1_Winding.Enabled = (val.LimitRange_Ribbon_Winding[0] != 0);
 
 			// Index 0 of each limit array belongs to head 1 and index 1 to head 2, so both arrays
 			// need at least two entries.
-			Maximum = (decimal)val.LimitRange_Ribbon_Rewinding[1];
-			Ribbon_Head2_Rewinding.Maximum = Maximum;
-			Minimum = (decimal)(-val.LimitRange_Ribbon_Rewinding[1]);
-			Ribbon_Head2_Rewinding.Minimum = Minimum;
+			Ribbon_Head2_Rewinding.Maximum = val.LimitRange_Ribbon_Rewinding[1];
+			Ribbon_Head2_Rewinding.Minimum = -val.LimitRange_Ribbon_Rewinding[1];
 			Ribbon_Head2_Rewinding.Enabled = (val.LimitRange_Ribbon_Rewinding[1] != 0);
 
-			Maximum = (decimal)val.LimitRange_Ribbon_Winding[1];
-			Ribbon_Head2_Winding.Maximum = Maximum;
-			Minimum = (decimal)(-val.LimitRange_Ribbon_Winding[1]);
-			Ribbon_Head2_Winding.Minimum = Minimum;
+			Ribbon_Head2_Winding.Maximum = val.LimitRange_Ribbon_Winding[1];
+			Ribbon_Head2_Winding.Minimum = -val.LimitRange_Ribbon_Winding[1];
 			Ribbon_Head2_Winding.Enabled = (val.LimitRange_Ribbon_Winding[1] != 0);
 
 			// The tension and torque limits are single values, not per-head arrays, but follow the
 			// same symmetric rule.
-			Maximum = (decimal)val.LimitRange_Tension_Winding;
-			Tension_Winding.Maximum = Maximum;
-			Minimum = (decimal)(-val.LimitRange_Tension_Winding);
-			Tension_Winding.Minimum = Minimum;
+			Tension_Winding.Maximum = val.LimitRange_Tension_Winding;
+			Tension_Winding.Minimum = -val.LimitRange_Tension_Winding;
 			Tension_Winding.Enabled = (val.LimitRange_Tension_Winding != 0);
 
-			Maximum = (decimal)val.LimitRange_Tension_Back;
-			Tension_Back.Maximum = Maximum;
-			Minimum = (decimal)(-val.LimitRange_Tension_Back);
-			Tension_Back.Minimum = Minimum;
+			Tension_Back.Maximum = val.LimitRange_Tension_Back;
+			Tension_Back.Minimum = -val.LimitRange_Tension_Back;
 			Tension_Back.Enabled = (val.LimitRange_Tension_Back != 0);
 
 			// Setting Maximum before Minimum keeps NumericUpDown from adjusting or rejecting the
 			// range while the new limit is lower than the old minimum.
-			Maximum = (decimal)val.LimitRange_MountRewindTorque;
-			MountRewindTorque.Maximum = Maximum;
-			Minimum = (decimal)(-val.LimitRange_MountRewindTorque);
-			MountRewindTorque.Minimum = Minimum;
+			MountRewindTorque.Maximum = val.LimitRange_MountRewindTorque;
+			MountRewindTorque.Minimum = -val.LimitRange_MountRewindTorque;
 			MountRewindTorque.Enabled = (val.LimitRange_MountRewindTorque != 0);
 		}
 
