@@ -165,7 +165,7 @@ namespace SettingTool
                 MessageBox.Show(this, "エラーが発生しました。" + "\n\n" + e.Error.Message,
                                 "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            else if (((DataResponse)e.Result).status == 1)
+            else if (((DataResponse)e.Result).status == Module1.RES_OK)
             {
                 byte[] receiveData = ((DataResponse)e.Result).data;
                 // A success status with no data shows nothing.
@@ -180,28 +180,28 @@ namespace SettingTool
             {
                 switch (((DataResponse)e.Result).status)
                 {
-                    case -2:
+                    case Module1.ERR_SEND:
                         MessageBox.Show(this, "送信に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
-                    case -3:
+                    case Module1.ERR_RECV:
                         MessageBox.Show(this, "受信に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     case -5:
                         MessageBox.Show(this, "受信に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
-                    case -4:
+                    case Module1.ERR_STATE:
                         MessageBox.Show(this, "プリンターはエラー状態です。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         break;
-                    case -1005:
+                    case Module1.ERR_BUSY:
                         MessageBox.Show(this, "プリンターはビジー状態です。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         break;
                     case -6:
                         MessageBox.Show(this, "取得結果のフォーマットが不正です。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
-                    case -11:
+                    case Module1.ERR_NOT_REGISTERED:
                         MessageBox.Show(this, "プリンターが未登録です。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
-                    case -12:
+                    case Module1.ERR_NOT_SELECTED:
                         MessageBox.Show(this, "プリンターが未選択です。\n対象のプリンターを選択してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     default:
@@ -281,24 +281,24 @@ namespace SettingTool
                 // the worker.
                 switch ((int)e.Result)
                 {
-                    case 1:
+                    case Module1.RES_OK:
                         break;
                     case -4:
                         MessageBox.Show(this, "データフォーマットが不正です。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
-                    case -3:
+                    case Module1.ERR_RECV:
                         MessageBox.Show(this, "データの受信に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
-                    case -2:
+                    case Module1.ERR_SEND:
                         MessageBox.Show(this, "ログ取得要求の送信に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
-                    case -1005:
+                    case Module1.ERR_BUSY:
                         MessageBox.Show(this, "プリンターはビジー状態です。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         break;
-                    case -11:
+                    case Module1.ERR_NOT_REGISTERED:
                         MessageBox.Show(this, "プリンターが未登録です。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
-                    case -12:
+                    case Module1.ERR_NOT_SELECTED:
                         MessageBox.Show(this, "プリンターが未選択です。\n対象のプリンターを選択してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         break;
                     default:

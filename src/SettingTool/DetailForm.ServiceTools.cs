@@ -76,7 +76,7 @@ namespace SettingTool
         {
             DataResponse result = Module1.Request(cSettingData.PrinterInfo, 'G', null, -4);
             e.Result = result.status;
-            if (result.status != 1)
+            if (result.status != Module1.RES_OK)
             {
                 return;
             }
@@ -98,7 +98,7 @@ namespace SettingTool
         {
             Button_Maintenance.Enabled = false;
             DataResponse result = Module1.Request(cSettingData.PrinterInfo, 'C', null, -4);
-            if (result.status == 1)
+            if (result.status == Module1.RES_OK)
             {
                 MessageBox.Show(this, Encoding.ASCII.GetString(result.data), "カウンタ", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -121,7 +121,7 @@ namespace SettingTool
                 && MessageBox.Show(this, "ファームウェアを更新します。よろしいですか？\n\n" + dialog.FileName, "確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
                 DataResponse result = Module1.Request(cSettingData.PrinterInfo, 'F', File.ReadAllBytes(dialog.FileName), -4);
-                if (result.status == 1)
+                if (result.status == Module1.RES_OK)
                 {
                     MessageBox.Show(this, "ファームウェアの更新が完了しました。", "ファームウェア更新", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }

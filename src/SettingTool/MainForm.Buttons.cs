@@ -119,19 +119,19 @@ namespace SettingTool
 		{
 			switch (status)
 			{
-				case -2:
+				case Module1.ERR_SEND:
 					MessageBox.Show(owner, "送信に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					break;
-				case -3:
+				case Module1.ERR_RECV:
 					MessageBox.Show(owner, "受信に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					break;
-				case -11:
+				case Module1.ERR_NOT_REGISTERED:
 					MessageBox.Show(owner, "プリンターが未登録です。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					break;
-				case -12:
+				case Module1.ERR_NOT_SELECTED:
 					MessageBox.Show(owner, "プリンターが未選択です。\n対象のプリンターを選択してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					break;
-				case -1005:
+				case Module1.ERR_BUSY:
 					MessageBox.Show(owner, "プリンターはビジー状態です。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					break;
 				default:
@@ -176,11 +176,11 @@ namespace SettingTool
 		private bool Recv_Proc()
 		{
 			DataResponse dataResponse = Module1.Request(this.cSettingData.PrinterInfo, 'R', null, -4);
-			if (dataResponse.status == 1 && !this.cSettingData.FromText(Encoding.UTF8.GetString(dataResponse.data)))
+			if (dataResponse.status == Module1.RES_OK && !this.cSettingData.FromText(Encoding.UTF8.GetString(dataResponse.data)))
 			{
 				dataResponse.status = -4;
 			}
-			if (dataResponse.status != 1)
+			if (dataResponse.status != Module1.RES_OK)
 			{
 				ShowStatusMessage(this, dataResponse.status);
 				return false;
@@ -195,7 +195,7 @@ namespace SettingTool
 			this.Button_Send.Enabled = false;
 			this.GetValue(this.cSettingData);
 			DataResponse dataResponse = Module1.Request(this.cSettingData.PrinterInfo, 'W', Encoding.UTF8.GetBytes(this.cSettingData.ToText()), -4);
-			if (dataResponse.status == 1)
+			if (dataResponse.status == Module1.RES_OK)
 			{
 				MessageBox.Show(this, "送信が完了しました。", "送信", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
@@ -215,14 +215,14 @@ namespace SettingTool
 			this.Button_Maintenance.Enabled = false;
 			// センサー値（反射,透過）は 0.1V 単位
 			DataResponse dataResponse = Module1.Request(this.cSettingData.PrinterInfo, 'S', null, -4);
-			string[] values = (dataResponse.status == 1) ? Encoding.ASCII.GetString(dataResponse.data).Split(',') : new string[0];
+			string[] values = (dataResponse.status == Module1.RES_OK) ? Encoding.ASCII.GetString(dataResponse.data).Split(',') : new string[0];
 			int reflection = 0;
 			int penetration = 0;
-			if (dataResponse.status == 1 && (values.Length != 2 || !int.TryParse(values[0], out reflection) || !int.TryParse(values[1], out penetration)))
+			if (dataResponse.status == Module1.RES_OK && (values.Length != 2 || !int.TryParse(values[0], out reflection) || !int.TryParse(values[1], out penetration)))
 			{
 				dataResponse.status = -4;
 			}
-			if (dataResponse.status == 1)
+			if (dataResponse.status == Module1.RES_OK)
 			{
 				MessageBox.Show(this, this.label13.Text + ": " + (reflection / 10.0).ToString("0.0") + " V\n" + this.label14.Text + ": " + (penetration / 10.0).ToString("0.0") + " V", "センサー確認", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
@@ -240,7 +240,7 @@ namespace SettingTool
 		private void Button_IPaddress_Click(object sender, EventArgs e)
 		{
 			DataResponse dataResponse = Module1.Request(this.cSettingData.PrinterInfo, 'N', null, -4);
-			if (dataResponse.status != 1)
+			if (dataResponse.status != Module1.RES_OK)
 			{
 				ShowStatusMessage(this, dataResponse.status);
 				return;
