@@ -6,10 +6,10 @@ namespace SettingTool
 		/// 後始末をする
 		/// 使用中のリソースをすべてクリーンアップします。
 		/// </summary>
-		/// <param name="State">マネージ リソースを破棄する場合は true を指定し、その他の場合は false を指定します。</param>
-		protected override void Dispose(bool State)
+		/// <param name="disposing">マネージ リソースを破棄する場合は true を指定し、その他の場合は false を指定します。</param>
+		protected override void Dispose(bool disposing)
 		{
-			if (State)
+			if (disposing)
 			{
 				try
 				{
@@ -17,12 +17,12 @@ namespace SettingTool
 				}
 				finally
 				{
-					base.Dispose(State);
+					base.Dispose(disposing);
 				}
 			}
 			else
 			{
-				base.Dispose(State);
+				base.Dispose(disposing);
 			}
 		}
 
