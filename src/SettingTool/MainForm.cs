@@ -1155,8 +1155,6 @@ namespace SettingTool
 
 		private void Numeric_MouseWheel(object sender, MouseEventArgs e)
 		{
-			int delta = e.Delta;
-			int mouseWheelScrollLines = SystemInformation.MouseWheelScrollLines;
 		}
 
 		private void Create_PrinterList()
