@@ -52,7 +52,7 @@ public partial class CPrintEnergyTable
                 break;
             }
         }
-        return (Int32)ret;
+        return ret;
     }
 
     // テーブルの取得
@@ -65,7 +65,7 @@ public partial class CPrintEnergyTable
         List<CPrintEnergyData> data = this.c_PaperList.GetPrintEnergyDataList(paperName);
         if (data == null)
         {
-            return (Int32)CPrintEnergyTable.LOAD_OK;
+            return CPrintEnergyTable.LOAD_OK;
         }
 
         // The row number column is 1-based, while the stored list is 0-based.
@@ -343,14 +343,14 @@ public partial class CPrintEnergyTable
 
         for (i = 0; i + 2 <= length; i += 2)
         {
-            sum += (uint)src[i];
-            sum2 += (uint)src[i + 1];
+            sum += src[i];
+            sum2 += src[i + 1];
         }
 
         // 8 bit left overs
 
         if (i < length)
-            ext = (uint)src[i];
+            ext = src[i];
 
         return sum2 + sum + ext;
     }

@@ -213,7 +213,7 @@ namespace SettingTool
             this.chart1.Size = new Size(1007, 390);
             this.chart1.TabIndex = 0;
             this.chart1.Text = "chart1";
-            this.chart1.AxisViewChanged += new EventHandler<ViewEventArgs>(chart1_AxisViewChanged); ;
+            this.chart1.AxisViewChanged += new EventHandler<ViewEventArgs>(chart1_AxisViewChanged);
             // 
             // TrackBar_Y
             // 
