@@ -1065,7 +1065,7 @@ namespace SettingTool
 		private void Button_Detail_Click(object sender, EventArgs e)
 		{
 			this.Button_Detail.Enabled = false;
-			// The password prompt is skipped only when PasswordSkip is 0 is false. If the user
+			// The password prompt is skipped only when PasswordSkip is not 0. If the user
 			// cancels, the button is enabled again and nothing is read.
 			if (this.cSettingData.PasswordSkip == 0 && ShowDialogAndDispose(new PasswordForm("password"), this) != DialogResult.OK)
 			{
