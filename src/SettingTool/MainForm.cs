@@ -1315,9 +1315,8 @@ namespace SettingTool
 				// Image pixels are scaled at 305 per inch into the 1/100-inch units that PrintPage
 				// uses. For example, 610 px comes out as 200 units, which is 2 inches.
 				float width = this.img.Width * 100f / 305f;
-				float height = this.img.Height * 100f / 305f;
-				graphics.DrawImage(this.img, (float)marginBounds.Left, (float)marginBounds.Top, width, height);
-				logoHeight = height;
+				logoHeight = this.img.Height * 100f / 305f;
+				graphics.DrawImage(this.img, (float)marginBounds.Left, (float)marginBounds.Top, width, logoHeight);
 				// img is released after the first page, so the logo prints only once and later
 				// pages use the full height for text.
 				this.img.Dispose();
@@ -1345,9 +1344,9 @@ namespace SettingTool
 			// a 96 dpi screen on a 72 dpi page), so there the text is drawn scaled back to fit the
 			// lines counted above.
 			float textScale = (Type.GetType("Mono.Runtime") != null) ? 0.75f : 1f;
-			e.Graphics.ScaleTransform(textScale, textScale);
-			e.Graphics.DrawString(text, this.font, Brushes.Black, marginBounds.Left / textScale, (marginBounds.Top + logoHeight) / textScale);
-			e.Graphics.ResetTransform();
+			graphics.ScaleTransform(textScale, textScale);
+			graphics.DrawString(text, this.font, Brushes.Black, marginBounds.Left / textScale, (marginBounds.Top + logoHeight) / textScale);
+			graphics.ResetTransform();
 			// The printer asks for another page until every line from both forms has been drawn.
 			e.HasMorePages = (this.PrtIdx < this.PrtData.Count);
 		}
